@@ -1,0 +1,12 @@
+namespace LANNOLOR.Solutions.Generic
+{
+    /// <summary>
+    ///     A list for holding entities.
+    /// </summary>
+    /// <typeparam name="T">
+    ///     The type of the entities
+    /// </typeparam>
+    public interface IEntityList<T> where T : IEntity
+    {
+    }
+}

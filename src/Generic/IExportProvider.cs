@@ -1,0 +1,9 @@
+namespace LANNOLOR.Solutions.Generic
+{
+    /// <summary>
+    ///     Marks a list that provides the export of its entities.
+    /// </summary>
+    public interface IExportProvider
+    {
+    }
+}

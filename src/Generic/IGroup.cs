@@ -1,0 +1,9 @@
+namespace LANNOLOR.Solutions.Generic
+{
+    /// <summary>
+    ///     Represents a group of entities.
+    /// </summary>
+    public interface IGroup : IEntity
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LANNOLOR.Solutions.Generic
+{
+    /// <summary>
+    ///     Represents a view that visualizes data.
+    /// </summary>
+    public interface IVisualizer
+    {
+    }
+}

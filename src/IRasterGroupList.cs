@@ -1,0 +1,9 @@
+namespace LANNOLOR.Solutions.GISManager.Interfaces
+{
+    /// <summary>
+    ///     A list for holding raster group entities.
+    /// </summary>
+    public interface IRasterGroupList : Generic.IEntityList<IRasterGroup>
+    {
+    }
+}
