@@ -6,7 +6,7 @@ namespace LANNOLOR.Solutions.Generic
     /// <typeparam name="T">
     ///     The type of the entities
     /// </typeparam>
-    public interface IEntityList<T> where T : IEntity
+    public interface IEntityList<T>
     {
     }
 }
